@@ -20,6 +20,7 @@ namespace Welnorix
             this.souborToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.nahrátVstupníDataToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.uložitVstupníDataToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.konecToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.nápovìdaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.nápovìdaToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.oAplikaciToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -114,7 +115,8 @@ namespace Welnorix
             // 
             this.souborToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.nahrátVstupníDataToolStripMenuItem,
-                this.uložitVstupníDataToolStripMenuItem});
+                this.uložitVstupníDataToolStripMenuItem,
+                this.konecToolStripMenuItem});
             this.souborToolStripMenuItem.Name = "souborToolStripMenuItem";
             this.souborToolStripMenuItem.Size = new System.Drawing.Size(72, 23);
             this.souborToolStripMenuItem.Text = "Soubor";
@@ -132,6 +134,13 @@ namespace Welnorix
             this.uložitVstupníDataToolStripMenuItem.Size = new System.Drawing.Size(227, 24);
             this.uložitVstupníDataToolStripMenuItem.Text = "Uložit vstupní data";
             this.uložitVstupníDataToolStripMenuItem.Click += new System.EventHandler(this.uložitVstupníDataToolStripMenuItem_Click);
+            // 
+            // konecToolStripMenuItem
+            // 
+            this.konecToolStripMenuItem.Name = "konecToolStripMenuItem";
+            this.konecToolStripMenuItem.Size = new System.Drawing.Size(227, 24);
+            this.konecToolStripMenuItem.Text = "Konec";
+            this.konecToolStripMenuItem.Click += new System.EventHandler(this.konecToolStripMenuItem_Click);
             // 
             // nápovìdaToolStripMenuItem
             // 
@@ -1031,6 +1040,7 @@ namespace Welnorix
         private System.Windows.Forms.ToolStripMenuItem souborToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem nahrátVstupníDataToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem uložitVstupníDataToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem konecToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem nápovìdaToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem nápovìdaToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem oAplikaciToolStripMenuItem;
