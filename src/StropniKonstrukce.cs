@@ -294,12 +294,12 @@ namespace Welnorix
 
         /// <summary>
         /// Replaces #token# placeholders with plain string replacement, so every occurrence of a
-        /// token is replaced. The date is month, day and year, dot-separated and without padding.
+        /// token is replaced. The date is day, month and year, dot-separated and without padding.
         /// </summary>
         public string ReplaceNameByValue(string text)
         {
             string r = text;
-            r = r.Replace("#date#", DateTime.Now.Month + "." + DateTime.Now.Day + "." + DateTime.Now.Year);
+            r = r.Replace("#date#", DateTime.Now.Day + "." + DateTime.Now.Month + "." + DateTime.Now.Year);
             
             r = r.Replace("#stavba#", this.Stavba);
 

@@ -251,8 +251,13 @@ namespace Welnorix
 
         private void miPrint_Click(object sender, System.EventArgs e)
 		{
-            // Refills the text box from the chosen template. Nothing is sent to the printer here.
+            // Refills the text box from the chosen template, then prints it through the print
+            // dialog.
             this.skm.sk.print(this.richTextBox1, this.cbTemplate.Text);
+            if (printDialog.ShowDialog() == DialogResult.OK)
+            {
+                printDocument.Print();
+            }
 		}
 
 		private void OnBeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e)

@@ -196,6 +196,8 @@ namespace Stropy.Tests
             Assert.Contains("Nosník: " + skm.sk.Nosnik.Name, box.Text);
             Assert.Contains("Příčky: " + skm.sk.Pricky.Name, box.Text);
             Assert.Contains("vyhovuje", box.Text);
+            DateTime now = DateTime.Now;
+            Assert.Contains("Datum: " + now.Day + "." + now.Month + "." + now.Year, box.Text);
         }
 
         [Fact]
