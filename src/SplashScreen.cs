@@ -28,7 +28,6 @@ namespace Welnorix
             this.ControlBox = false;
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.Text = Brand.getAppName();
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace Welnorix
 		/// </summary>
 		public static void SEHErrorHandle(Exception exc, string vstrInfo, string vstrModule, string vstrProcedure)
 		{
-			MessageBox.Show(exc.Message + (vstrInfo.Length > 0 ? "\n" + vstrInfo : ""), "Chyba v " + vstrModule + "." + vstrProcedure);
+			MessageBox.Show(exc.Message, "Chyba v " + vstrModule + "." + vstrProcedure);
 		}
 	}
 }

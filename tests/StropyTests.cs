@@ -183,13 +183,22 @@ namespace Stropy.Tests
 
     public class ReportTests : SkmTest
     {
-        [Fact]
-        public void TemplateIsFilledWithComputedValues()
+        /// <summary>
+        /// Computes the default floor and fills the shipped template, as Vysledky does on load.
+        /// </summary>
+        private ExRichTextBox FilledReport()
         {
             skm.sk.Adjust(skm.nosniky);
             skm.sk.Vypocet(skm);
             ExRichTextBox box = new ExRichTextBox();
             skm.sk.print(box, "vysledky.rtf");
+            return box;
+        }
+
+        [Fact]
+        public void TemplateIsFilledWithComputedValues()
+        {
+            ExRichTextBox box = FilledReport();
             Assert.DoesNotMatch(new Regex("#[A-Za-z_.0-9]+#"), box.Text);
             Assert.Contains("Mrd = " + SKM.d2s(skm.sk.Mrd) + " kNm", box.Text);
             Assert.Contains("Vrd = " + SKM.d2s(skm.sk.Vrd) + " kN", box.Text);
@@ -216,10 +225,7 @@ namespace Stropy.Tests
         [Fact]
         public void PrintPagesThroughWholeText()
         {
-            skm.sk.Adjust(skm.nosniky);
-            skm.sk.Vypocet(skm);
-            ExRichTextBox box = new ExRichTextBox();
-            skm.sk.print(box, "vysledky.rtf");
+            ExRichTextBox box = FilledReport();
             Bitmap page = new Bitmap(400, 300);
             int from = 0, pages = 0;
             while (from < box.TextLength && pages < 100)
