@@ -184,6 +184,7 @@ namespace Welnorix
             }
         private void any_TextChanged(object sender, EventArgs e)
             {
+            Form2Data();
             }
         private void oAplikaciToolStripMenuItem_Click(object sender, EventArgs e)
             {

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using Welnorix;
 using Xunit;
@@ -242,6 +243,31 @@ namespace Stropy.Tests
             }
             Assert.Equal(box.TextLength, from);
             Assert.True(pages > 2);
+        }
+    }
+
+    public class FormTests : SkmTest
+    {
+        [Fact]
+        public void LeavingHeaderBoxStoresTypedText()
+        {
+            Statika form = skm.wndStatiska;
+            form.Show();
+            try
+            {
+                BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+                System.Windows.Forms.TextBox stavba = (System.Windows.Forms.TextBox)typeof(Statika).GetField("txtStavba", hidden).GetValue(form);
+                stavba.Text = "Dům B";
+                typeof(System.Windows.Forms.Control).GetMethod("OnLeave", hidden).Invoke(stavba, new object[] { EventArgs.Empty });
+                Assert.Equal("Dům B", skm.sk.Stavba);
+                Assert.True(skm.changed);
+            }
+            finally
+            {
+                // A changed form asks to save in a message box when it closes.
+                skm.changed = false;
+                form.Dispose();
+            }
         }
     }
 
