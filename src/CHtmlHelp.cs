@@ -55,11 +55,13 @@ namespace Welnorix
         private bool mfTerminated;
 
         /// <summary>
-        /// All three imports bind to the same export by ordinal 14 with different dwData types: an
-        /// int, a string, or a by-ref search struct.
+        /// All four imports bind to the same export by ordinal 14 with different dwData types: an
+        /// int, a string, a by-ref int (the cookie), or a by-ref search struct.
         /// </summary>
         [DllImport("HHCtrl.ocx", EntryPoint="#14")]
         private static extern int HTMLHelp(int hWndCaller, string pszFile, int uCommand, int dwData);
+        [DllImport("HHCtrl.ocx", EntryPoint="#14")]
+        private static extern int HTMLHelpCookie(int hWndCaller, string pszFile, int uCommand, ref int dwData);
         [DllImport("HHCtrl.ocx", EntryPoint="#14")]
         private static extern int HTMLHelpS(int hWndCaller, string pszFile, int uCommand, string dwData);
         [DllImport("HHCtrl.ocx", EntryPoint="#14")]
@@ -140,7 +142,7 @@ namespace Welnorix
                     // cbStruct must hold the struct size so the API can check the layout it
                     // receives.
                     dwData.cbStruct = Marshal.SizeOf(dwData.GetType());
-                    dwData.fUniCodeStrings = 1;
+                    dwData.fUniCodeStrings = 0;
                     dwData.pszSearchQuery = "";
                     dwData.iProximity = 0;
                     dwData.fStemmedSearch = 0;
@@ -220,6 +222,7 @@ namespace Welnorix
             {
                 if (this.mcolHWNDs.Count > 0)
                 {
+                    Microsoft.VisualBasic.Collection rest = new Microsoft.VisualBasic.Collection();
 					System.Collections.IEnumerator enumerator = this.mcolHWNDs.GetEnumerator();
 					enumerator.Reset();
 					while (enumerator.MoveNext())
@@ -240,10 +243,13 @@ namespace Welnorix
 							SendMessage(hwnd, 16, 0, 0);
 							Application.DoEvents();
 						}
+						if ((num != vlngCallerHWND) && (vlngCallerHWND != 0))
+						{
+							rest.Add(expression, expression, null, null);
+						}
 					}
-                    // The whole collection is dropped even when only one caller's windows were
-                    // closed, so the other callers' entries are lost too.
-                    this.mcolHWNDs = null;
+                    // Only the other callers' entries are kept.
+                    this.mcolHWNDs = rest;
                 }
             }
             catch (Exception exception)
@@ -267,19 +273,22 @@ namespace Welnorix
         {
             if (vlngHelpHWND > 0)
             {
-                // The string is both the value and the key, so opening the same caller and help
-                // window pair twice throws on the duplicate key.
+                // The string is both the value and the key. A pair already stored, as when help
+                // reuses its window, is not added again.
                 string expression = vlngCallerHWND + "_" + vlngHelpHWND;
-                this.mcolHWNDs.Add(expression, expression, null, null);
+                if (!this.mcolHWNDs.Contains(expression))
+                {
+                    this.mcolHWNDs.Add(expression, expression, null, null);
+                }
             }
         }
 
         private void Class_Initialize_Renamed()
         {
             this.mcolHWNDs = new Microsoft.VisualBasic.Collection();
-            // Command 0x1c is HH_INITIALIZE. mlngCookie is passed by value, so it stays 0 and the
-            // HH_UNINITIALIZE in Class_Terminate_Renamed never runs.
-            HTMLHelp(0, Convert.ToString(0), 0x1c, this.mlngCookie);
+            // Command 0x1c is HH_INITIALIZE. It writes the cookie into mlngCookie, which
+            // HH_UNINITIALIZE in Class_Terminate_Renamed hands back.
+            HTMLHelpCookie(0, Convert.ToString(0), 0x1c, ref this.mlngCookie);
             this.mcolFormsHelpHandlers = new Microsoft.VisualBasic.Collection();
         }
 

@@ -104,7 +104,7 @@ namespace Welnorix
             this.CNetHelpProvider.SetShowHelp(this.label26, true);
             this.label26.Size = new System.Drawing.Size(29, 13);
             this.label26.TabIndex = 67;
-            this.label26.Text = "kNm";
+            this.label26.Text = "kN";
             // 
             // label25
             // 
@@ -370,7 +370,7 @@ namespace Welnorix
             this.CNetHelpProvider.SetShowHelp(this.label5, true);
             this.label5.Size = new System.Drawing.Size(29, 13);
             this.label5.TabIndex = 76;
-            this.label5.Text = "kNm";
+            this.label5.Text = "kN";
             // 
             // txtVrd
             // 

@@ -42,7 +42,9 @@ namespace Welnorix
         public SKM(string[] args)
         {
             // config.xml and the images folder used by Nakres are opened by relative path, so the
-            // working directory must be switched first.
+            // working directory must be switched first. A project file on the command line is
+            // taken from the folder the program was started in.
+            if (args.Length > 0) { args[0] = Path.GetFullPath(args[0]); }
             Directory.SetCurrentDirectory(Properties.Settings.Default.config);
             SplashScreen screen = null;
             try
@@ -110,6 +112,7 @@ namespace Welnorix
                 // valid before using this object. If the SplashScreen constructor itself throws,
                 // screen is still null here.
                 screen.Hide();
+                screen.Dispose();
                 MessageBox.Show("Chyba config.xml: " + exception.Message, "Chyba konfigurace");
                 this.valid = false;
                 return;
@@ -120,6 +123,7 @@ namespace Welnorix
             this.wndCheck = new Check(this);
             this.wndVysledky = new Vysledky(this);
             screen.Hide();
+            screen.Dispose();
             this.valid = true;
         }
 
@@ -131,28 +135,28 @@ namespace Welnorix
             {
                 ExRichTextBox richBox = new ExRichTextBox();
                 string str = richBox.GetImageAsRtf(image);
+                richBox.Dispose();
                 return instr.Replace(mask, str);
             }
             return instr;
         }
 
         /// <summary>
-        /// Parses with the current culture. On failure it retries with the other decimal separator,
-        /// so "2.5" and "2,5" both give 2.5 under either setting. Input that still fails to parse
-        /// gives 0.
+        /// Parses with the current culture, without thousands separators. On failure it retries
+        /// with the other decimal separator, so "2.5" and "2,5" both give 2.5 under either setting.
+        /// Input that still fails to parse gives 0.
         /// </summary>
         public static double s2d(string value)
         {
             double num = 0.0;
             try
             {
-				num = Convert.ToDouble(value);
+				num = Double.Parse(value, System.Globalization.NumberStyles.Float);
             }
             catch
             {
-                // A separator at position 0, as in ".5", does not trigger a retry, so such input
-                // gives 0.
-                if (value.IndexOf(".") > 0)
+                // A separator at any position, as in ".5", triggers the retry.
+                if (value.IndexOf(".") >= 0)
                 {
                     try
                     {
@@ -165,7 +169,7 @@ namespace Welnorix
                 }
                 // This runs even after the dot retry succeeded. Since that retry removed all dots,
                 // this block only runs when the input already held a comma.
-                if (value.IndexOf(",") > 0)
+                if (value.IndexOf(",") >= 0)
                 {
                     try
                     {
@@ -207,7 +211,7 @@ namespace Welnorix
             double num = 0.0;
             try
             {
-				num = Convert.ToDouble(txt.Text);
+				num = Double.Parse(txt.Text, System.Globalization.NumberStyles.Float);
             }
             catch
             {

@@ -117,6 +117,7 @@ namespace Welnorix
             if (v != null)
                 {
                 skm.sk.Vlozka = v;
+                if (initialised) { skm.changed = true; }
                 // data jsou OK zkusime prepocet
                 try
                     {
@@ -139,6 +140,7 @@ namespace Welnorix
             if (b != null)
                 {
                 skm.sk.Beton = b;
+                if (initialised) { skm.changed = true; }
                 }
             }
         private void cmZatizeni_TextChanged(object sender, EventArgs e)
@@ -147,6 +149,7 @@ namespace Welnorix
             if (z != null)
                 {
                 skm.sk.UzitneZatizeni= z;
+                if (initialised) { skm.changed = true; }
                 // Id "J" selects a user-entered load: the text box becomes editable and keeps its
                 // value. Any other choice locks the box and copies the catalogue load into it and
                 // into the model.
@@ -168,6 +171,7 @@ namespace Welnorix
             if (p != null)
                 {
                 skm.sk.Pricky = p;
+                if (initialised) { skm.changed = true; }
                 // Same rule as for the live load: Id "J" means the partition load is typed in by
                 // hand.
                 if (p.Id == "J")
@@ -199,6 +203,8 @@ namespace Welnorix
                 if (skm.sk.Load(loadData.FileName, skm))
                     {
                     Data2Form();
+                    // The refresh marks the data changed, but the form now holds what the file holds.
+                    skm.changed = false;
                     }
                 }
             }
@@ -240,7 +246,7 @@ namespace Welnorix
         private void konecToolStripMenuItem_Click(object sender, EventArgs e)
             {
             // Cleared so that events fired while the form closes do not copy controls back into
-            // the model.
+            // the model. A save chosen on closing sets it again to copy the form first.
             initialised = false;
             Close();
             }
@@ -293,6 +299,7 @@ namespace Welnorix
                 if (MessageBox.Show("Přejete si před ukončením programu uložit data?",
                     "Ukončení programu", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
+                    initialised = true;
                     Save();
                     }
                  }
@@ -311,6 +318,7 @@ namespace Welnorix
                 // there.
                 nmNadbetonovani.Value = (Decimal)(x2 * 10.0);
                 skm.sk.VyskaNadbetonovani = (double)nmNadbetonovani.Value;
+                if (initialised) { skm.changed = true; }
                 skm.sk.Adjust(skm.nosniky);
                 txtCelkovaVyskaStropu.Text = SKM.d2s(skm.sk.VyskaStropu);
                 pbVlozka.Refresh();
@@ -326,6 +334,7 @@ namespace Welnorix
             try
                 {
                 skm.sk.PocetNosniku = (int)nmPocetNosniku.Value;
+                if (initialised) { skm.changed = true; }
                 skm.sk.Adjust(skm.nosniky);
                 pbVlozka.Refresh();
                 pbNosnik.Refresh();
@@ -337,9 +346,12 @@ namespace Welnorix
             }
         private void txtRozpeti_TextChanged(object sender, EventArgs e)
             {
+            // A refresh from the model (the flag cleared) is not the user's typing.
+            if (! initialised) { return; }
             try
                 {
                 skm.sk.SvetleRozpeti = SKM.s2d(txtRozpeti, 0, 12000, "Světlé rozpětí");
+                skm.changed = true;
                 skm.sk.Adjust(skm.nosniky);
                 pbVlozka.Refresh();
                 pbNosnik.Refresh();
@@ -349,14 +361,19 @@ namespace Welnorix
                 MessageBox.Show(ex.Message, "Kontrola dat");
                 }
             // Runs even when parsing or Adjust failed, so the derived read-only fields (length,
-            // spacing, bearing, bar sizes) are rewritten from the model on every keystroke.
+            // spacing, bearing, bar sizes) are rewritten from the model on every keystroke. The
+            // span box itself gets back its text and caret as typed.
+            string typed = txtRozpeti.Text;
+            int caret = txtRozpeti.SelectionStart;
             initialised = false;
             Data2Form();
+            txtRozpeti.Text = typed;
+            txtRozpeti.SelectionStart = caret;
             initialised = true;
             }
         private void txtPlosneZatizeni_TextChanged(object sender, EventArgs e)
             {
-            try { skm.sk.PlosneZatizeni = SKM.s2d(txtPlosneZatizeni, 0, 20, "plošné zatížení"); }
+            try { skm.sk.PlosneZatizeni = SKM.s2d(txtPlosneZatizeni, 0, 20, "plošné zatížení"); if (initialised) { skm.changed = true; } }
             catch (Exception ex) { MessageBox.Show(ex.Message, "Kontrola dat"); }
             }
         private void txtUzitneZatizeniJine_TextChanged(object sender, EventArgs e)
@@ -364,6 +381,7 @@ namespace Welnorix
             try
                 {
                 skm.sk.UzitneZatizeniJine = SKM.s2d(txtUzitneZatizeniJine, 0, 30, "Užitné zatížení(jiné)");
+                if (initialised) { skm.changed = true; }
                 }
             catch (Exception ex)
                 {
@@ -375,6 +393,7 @@ namespace Welnorix
             try
                 {
                 skm.sk.PrickyJine = SKM.s2d(txtPrickyJine, 0, 30, "Příčky(jiné)");
+                if (initialised) { skm.changed = true; }
                 }
             catch (Exception ex)
                 {

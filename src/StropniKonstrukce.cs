@@ -280,11 +280,13 @@ namespace Welnorix
                     this.smykvyhovuje = true;
                 }
                 ss.Hide();
+                ss.Dispose();
                 return true;
             }
             catch (System.Exception e)
             {
                 ss.Hide();
+                ss.Dispose();
                 System.Windows.Forms.MessageBox.Show("Nemohu vypočítat zatížení:" + e.Message, "Chyba výpočtu");
                 this.vyhovuje = false;
                 return false;
@@ -416,6 +418,11 @@ namespace Welnorix
 
             }
             string r = eb.GetImageAsRtf(bmp);
+            g.Dispose();
+            bmp.Dispose();
+            f.Dispose();
+            b.Dispose();
+            eb.Dispose();
             return instr.Replace(mask, r);
         }
 
@@ -435,8 +442,12 @@ namespace Welnorix
                     g.DrawString(ReplaceNameByValue(k.id), f, b, k.x, k.y);
 
                 }
+                f.Dispose();
+                b.Dispose();
                 return nakres.Image;
             }
+            f.Dispose();
+            b.Dispose();
             return null;
         }
 
@@ -462,6 +473,9 @@ namespace Welnorix
         {
             XmlTextWriter textWriter = null;
             textWriter = new XmlTextWriter(filename, Encoding.UTF8);
+            // The writer is closed even when a write fails, so the file is not left open.
+            try
+            {
             textWriter.Formatting = Formatting.Indented;
 
             // Opening the document
@@ -513,8 +527,11 @@ namespace Welnorix
 
             // Ending the document
             textWriter.WriteEndDocument();
-
+            }
+            finally
+            {
             textWriter.Close();
+            }
         }
 
         public bool Load(string filename, SKM skm)

@@ -25,6 +25,23 @@ namespace Stropy.Tests
             skm = new SKM(new string[0]);
             Assert.True(skm.valid);
         }
+
+        /// <summary>
+        /// Runs the action under the named culture, as the user's regional setting would.
+        /// </summary>
+        public static void InCulture(string name, Action action)
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(name);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 
     public class StartTests : SkmTest
@@ -157,11 +174,12 @@ namespace Stropy.Tests
             sk.UzitneZatizeniJine = 3.5;
             sk.PrickyJine = 1.2;
             sk.SvetleRozpeti = 4800;
-            sk.Save(file);
+            // Written with decimal commas and read where the comma separates thousands.
+            InCulture("cs-CZ", () => sk.Save(file));
 
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             SKM other = new SKM(new string[0]);
-            Assert.True(other.sk.Load(file, other));
+            InCulture("en-US", () => Assert.True(other.sk.Load(file, other)));
             StropniKonstrukce l = other.sk;
             Assert.Equal("Dům A", l.Stavba);
             Assert.Equal("Kuchyň", l.Mistnost);
@@ -248,6 +266,13 @@ namespace Stropy.Tests
 
     public class FormTests : SkmTest
     {
+        private const BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        private T Field<T>(string name)
+        {
+            return (T)typeof(Statika).GetField(name, hidden).GetValue(skm.wndStatiska);
+        }
+
         [Fact]
         public void LeavingHeaderBoxStoresTypedText()
         {
@@ -255,8 +280,7 @@ namespace Stropy.Tests
             form.Show();
             try
             {
-                BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Instance;
-                System.Windows.Forms.TextBox stavba = (System.Windows.Forms.TextBox)typeof(Statika).GetField("txtStavba", hidden).GetValue(form);
+                System.Windows.Forms.TextBox stavba = Field<System.Windows.Forms.TextBox>("txtStavba");
                 stavba.Text = "Dům B";
                 typeof(System.Windows.Forms.Control).GetMethod("OnLeave", hidden).Invoke(stavba, new object[] { EventArgs.Empty });
                 Assert.Equal("Dům B", skm.sk.Stavba);
@@ -269,6 +293,38 @@ namespace Stropy.Tests
                 form.Dispose();
             }
         }
+
+        [Fact]
+        public void TypingKeepsSpanTextAndMarksDataChanged()
+        {
+            Statika form = skm.wndStatiska;
+            InCulture("cs-CZ", () =>
+            {
+                form.Show();
+                try
+                {
+                    Assert.False(skm.changed);
+                    System.Windows.Forms.TextBox rozpeti = Field<System.Windows.Forms.TextBox>("txtRozpeti");
+                    rozpeti.SelectionStart = rozpeti.TextLength;
+                    rozpeti.SelectedText = ",";
+                    Assert.Equal("3000,", rozpeti.Text);
+                    Assert.Equal(5, rozpeti.SelectionStart);
+                    rozpeti.SelectedText = "5";
+                    Assert.Equal("3000,5", rozpeti.Text);
+                    Assert.Equal(3000.5, skm.sk.SvetleRozpeti);
+                    Assert.True(skm.changed);
+
+                    skm.changed = false;
+                    Field<System.Windows.Forms.NumericUpDown>("nmPocetNosniku").Value = 2;
+                    Assert.True(skm.changed);
+                }
+                finally
+                {
+                    skm.changed = false;
+                    form.Dispose();
+                }
+            });
+        }
     }
 
     public class ParsingTests
@@ -276,19 +332,13 @@ namespace Stropy.Tests
         [Fact]
         public void NumbersParseWithEitherSeparatorInCzech()
         {
-            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("cs-CZ");
-            try
+            SkmTest.InCulture("cs-CZ", () =>
             {
                 Assert.Equal(2.5, SKM.s2d("2.5"));
                 Assert.Equal(2.5, SKM.s2d("2,5"));
                 Assert.Equal("2,5", SKM.d2s(2.5));
                 Assert.Equal(0.0, SKM.s2d("abc"));
-            }
-            finally
-            {
-                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
-            }
+            });
         }
 
         [Fact]
@@ -301,6 +351,9 @@ namespace Stropy.Tests
             Assert.Contains("(pole) musí být menší než 40", Assert.Throws<Exception>(() => SKM.s2d(txt, 0, 40, "pole")).Message);
             txt.Text = "x";
             Assert.Contains("neobsahuje platne", Assert.Throws<Exception>(() => SKM.s2d(txt, 0, 40, "pole")).Message);
+            // A comma is no thousands separator: "2,5" is not taken as 25.
+            txt.Text = "2,5";
+            SkmTest.InCulture("en-US", () => Assert.Throws<Exception>(() => SKM.s2d(txt, 0, 40, "pole")));
         }
     }
 }

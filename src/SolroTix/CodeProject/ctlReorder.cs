@@ -37,9 +37,10 @@ namespace SolroTix.CodeProject
 		public uint lbColor;
 
 		/// <summary>
-		/// Defines the hatch code to use if the style is hatched.
+		/// Defines the hatch code to use if the style is hatched. It is pointer-sized, as in the
+		/// native structure.
 		/// </summary>
-		public uint lbHatch;
+		public UIntPtr lbHatch;
 	}
 
 	/// <summary>
