@@ -203,7 +203,8 @@ namespace Welnorix
                 if (skm.sk.Load(loadData.FileName, skm))
                     {
                     Data2Form();
-                    // The refresh marks the data changed, but the form now holds what the file holds.
+                    // The refresh marks the data changed, but the form now holds what the file
+                    // holds.
                     skm.changed = false;
                     }
                 }
