@@ -65,7 +65,10 @@ namespace Welnorix
 			StringFormat format = new StringFormat(StringFormatFlags.LineLimit);
 			int chars, lines;
 			e.Graphics.MeasureString(text, this.Font, e.MarginBounds.Size, format, out chars, out lines);
-			e.Graphics.DrawString(text.Substring(0, chars), this.Font, new SolidBrush(this.ForeColor), e.MarginBounds, format);
+			SolidBrush brush = new SolidBrush(this.ForeColor);
+			e.Graphics.DrawString(text.Substring(0, chars), this.Font, brush, e.MarginBounds, format);
+			brush.Dispose();
+			format.Dispose();
 			return charFrom + chars;
 		}
 	}
