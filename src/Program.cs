@@ -11,7 +11,7 @@ namespace Welnorix
 			SKM skm = new SKM(args);
 			if (skm.valid)
 			{
-				Application.Run(skm.wndStatiska);
+				Application.Run(skm.wndStatika);
 			}
 		}
 	}

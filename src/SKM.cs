@@ -22,7 +22,7 @@ namespace Welnorix
         public PrickyList pricky;
         public NosnikList nosniky;
         public Kalkulace kalkulace;
-        public Statika wndStatiska;
+        public Statika wndStatika;
         public Check wndCheck;
         public Vysledky wndVysledky;
         public ResourceManager resman;
@@ -119,7 +119,7 @@ namespace Welnorix
             }
             // The windows are created only after all data has loaded, because each one is given
             // this object.
-            this.wndStatiska = new Statika(this);
+            this.wndStatika = new Statika(this);
             this.wndCheck = new Check(this);
             this.wndVysledky = new Vysledky(this);
             screen.Hide();

@@ -59,7 +59,7 @@ namespace Stropy.Tests
             Assert.Equal("Stavba", skm.sk.Stavba);
             Assert.Equal(1.0, skm.sk.PlosneZatizeni);
             Assert.NotNull(skm.sk.Vlozka.Nakres1.Image);
-            Assert.Equal("Statika stropních konstrukcí", skm.wndStatiska.Text);
+            Assert.Equal("Statika stropních konstrukcí", skm.wndStatika.Text);
             Assert.NotNull(skm.wndCheck);
             Assert.NotNull(skm.wndVysledky);
         }
@@ -270,13 +270,13 @@ namespace Stropy.Tests
 
         private T Field<T>(string name)
         {
-            return (T)typeof(Statika).GetField(name, hidden).GetValue(skm.wndStatiska);
+            return (T)typeof(Statika).GetField(name, hidden).GetValue(skm.wndStatika);
         }
 
         [Fact]
         public void LeavingHeaderBoxStoresTypedText()
         {
-            Statika form = skm.wndStatiska;
+            Statika form = skm.wndStatika;
             form.Show();
             try
             {
@@ -297,7 +297,7 @@ namespace Stropy.Tests
         [Fact]
         public void TypingKeepsSpanTextAndMarksDataChanged()
         {
-            Statika form = skm.wndStatiska;
+            Statika form = skm.wndStatika;
             InCulture("cs-CZ", () =>
             {
                 form.Show();
