@@ -21,8 +21,8 @@ namespace Welnorix
             this.nahrátVstupníDataToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.uložitVstupníDataToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.konecToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.nápovìdaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.nápovìdaToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.nápovědaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.nápovědaToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.oAplikaciToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.lblMistnost = new System.Windows.Forms.Label();
@@ -104,7 +104,7 @@ namespace Welnorix
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.souborToolStripMenuItem,
-                this.nápovìdaToolStripMenuItem});
+                this.nápovědaToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(774, 27);
@@ -142,21 +142,21 @@ namespace Welnorix
             this.konecToolStripMenuItem.Text = "Konec";
             this.konecToolStripMenuItem.Click += new System.EventHandler(this.konecToolStripMenuItem_Click);
             // 
-            // nápovìdaToolStripMenuItem
+            // nápovědaToolStripMenuItem
             // 
-            this.nápovìdaToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                this.nápovìdaToolStripMenuItem1,
+            this.nápovědaToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+                this.nápovědaToolStripMenuItem1,
                 this.oAplikaciToolStripMenuItem});
-            this.nápovìdaToolStripMenuItem.Name = "nápovìdaToolStripMenuItem";
-            this.nápovìdaToolStripMenuItem.Size = new System.Drawing.Size(91, 23);
-            this.nápovìdaToolStripMenuItem.Text = "Nápověda";
+            this.nápovědaToolStripMenuItem.Name = "nápovědaToolStripMenuItem";
+            this.nápovědaToolStripMenuItem.Size = new System.Drawing.Size(91, 23);
+            this.nápovědaToolStripMenuItem.Text = "Nápověda";
             // 
-            // nápovìdaToolStripMenuItem1
+            // nápovědaToolStripMenuItem1
             // 
-            this.nápovìdaToolStripMenuItem1.Name = "nápovìdaToolStripMenuItem1";
-            this.nápovìdaToolStripMenuItem1.Size = new System.Drawing.Size(166, 24);
-            this.nápovìdaToolStripMenuItem1.Text = "Nápovìda";
-            this.nápovìdaToolStripMenuItem1.Click += new System.EventHandler(this.nápovìdaToolStripMenuItem1_Click);
+            this.nápovědaToolStripMenuItem1.Name = "nápovědaToolStripMenuItem1";
+            this.nápovědaToolStripMenuItem1.Size = new System.Drawing.Size(166, 24);
+            this.nápovědaToolStripMenuItem1.Text = "Nápovìda";
+            this.nápovědaToolStripMenuItem1.Click += new System.EventHandler(this.nápovědaToolStripMenuItem1_Click);
             // 
             // oAplikaciToolStripMenuItem
             // 
@@ -1041,8 +1041,8 @@ namespace Welnorix
         private System.Windows.Forms.ToolStripMenuItem nahrátVstupníDataToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem uložitVstupníDataToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem konecToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem nápovìdaToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem nápovìdaToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem nápovědaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem nápovědaToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem oAplikaciToolStripMenuItem;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.TextBox txtMistnost;

@@ -263,7 +263,7 @@ namespace Welnorix
                     }
                 }
             }
-        private void nápovìdaToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void nápovědaToolStripMenuItem1_Click(object sender, EventArgs e)
             {
             basHtmlHelp.HTMLHelp.OpenIndex(basHtmlHelp.HelpFile(), this.Handle.ToInt32());
             }
