@@ -45,9 +45,6 @@ namespace Welnorix
         private const short HH_UNINITIALIZE = 0x1d;
         private const short HH_PRETRANSLATEMESSAGE = 0xfd;
         private const short HH_SET_GLOBAL_PROPERTY = 0xfc;
-        /// <summary>
-        /// 0x10 is sent as 16 in CloseHelpWindows.
-        /// </summary>
         private const short WM_CLOSE = 0x10;
         private Microsoft.VisualBasic.Collection mcolHWNDs;
         private int mlngCookie;
@@ -78,11 +75,11 @@ namespace Welnorix
         {
             try
             {
-                this.OpenTIS(vstrHelpFileNameOrFullPath, vlngCallerHWND, 1);
+                this.OpenTIS(vstrHelpFileNameOrFullPath, vlngCallerHWND, HH_DISPLAY_TOC);
             }
             catch (Exception exception)
             {
-                basErrorInfo.SEHErrorHandle(exception, "", "CHtmlHelp", "OpenTOC");
+                basErrorInfo.SEHErrorHandle(exception, "", mcstrModuleName, "OpenTOC");
             }
         }
 
@@ -95,11 +92,11 @@ namespace Welnorix
         {
             try
             {
-                this.OpenTIS(vstrHelpFileNameOrFullPath, vlngCallerHWND, 2, vstrIndexKeyWord);
+                this.OpenTIS(vstrHelpFileNameOrFullPath, vlngCallerHWND, HH_DISPLAY_INDEX, vstrIndexKeyWord);
             }
             catch (Exception exception)
             {
-                basErrorInfo.SEHErrorHandle(exception, "", "CHtmlHelp", "OpenIndex");
+                basErrorInfo.SEHErrorHandle(exception, "", mcstrModuleName, "OpenIndex");
             }
         }
 
@@ -107,11 +104,11 @@ namespace Welnorix
         {
             try
             {
-                this.OpenTIS(vstrHelpFileNameOrFullPath, vlngCallerHWND, 3);
+                this.OpenTIS(vstrHelpFileNameOrFullPath, vlngCallerHWND, HH_DISPLAY_SEARCH);
             }
             catch (Exception exception)
             {
-                basErrorInfo.SEHErrorHandle(exception, "", "CHtmlHelp", "OpenSearch");
+                basErrorInfo.SEHErrorHandle(exception, "", mcstrModuleName, "OpenSearch");
             }
         }
 
@@ -133,11 +130,11 @@ namespace Welnorix
                 HH_FTS_QUERY dwData = new HH_FTS_QUERY();
                 // The index command takes the keyword as a string. An empty keyword opens the
                 // index without a lookup.
-                if (vlngDisplayOption == 2)
+                if (vlngDisplayOption == HH_DISPLAY_INDEX)
                 {
                     wndHelp = HTMLHelpS(vlngCallerHWND, vstrHelpFileNameOrFullPath, vlngDisplayOption, vstrKeyWord);
                 }
-                else if (vlngDisplayOption == 3)
+                else if (vlngDisplayOption == HH_DISPLAY_SEARCH)
                 {
                     // cbStruct must hold the struct size so the API can check the layout it
                     // receives.
@@ -164,7 +161,7 @@ namespace Welnorix
             }
             catch (Exception exception)
             {
-                basErrorInfo.SEHErrorHandle(exception, "", "CHtmlHelp", "OpenTIS");
+                basErrorInfo.SEHErrorHandle(exception, "", mcstrModuleName, "OpenTIS");
             }
         }
 
@@ -178,9 +175,8 @@ namespace Welnorix
             try
             {
                 vstrHelpFileNameOrFullPath = basHtmlHelp.HelpFileFullPath(vstrHelpFileNameOrFullPath);
-                // Command 0 is HH_DISPLAY_TOPIC, and the topic name is passed as the string
-                // argument.
-                int wndHelp = HTMLHelpS(vlngCallerHWND, vstrHelpFileNameOrFullPath, 0, vstrTopicFileName);
+                // The topic name is passed as the string argument.
+                int wndHelp = HTMLHelpS(vlngCallerHWND, vstrHelpFileNameOrFullPath, HH_DISPLAY_TOPIC, vstrTopicFileName);
                 if (wndHelp != 0)
                 {
                     this.AddHWND(vlngCallerHWND, wndHelp);
@@ -188,7 +184,7 @@ namespace Welnorix
             }
             catch (Exception exception)
             {
-                basErrorInfo.SEHErrorHandle(exception, "", "CHtmlHelp", "OpenTopic");
+                basErrorInfo.SEHErrorHandle(exception, "", mcstrModuleName, "OpenTopic");
             }
         }
 
@@ -202,9 +198,8 @@ namespace Welnorix
             try
             {
                 vstrHelpFileNameOrFullPath = basHtmlHelp.HelpFileFullPath(vstrHelpFileNameOrFullPath);
-                // Command 15 is HH_HELP_CONTEXT, which looks up the numeric context id in the
-                // file's map.
-                int wndHelp = HTMLHelp(vlngCallerHWND, vstrHelpFileNameOrFullPath, 15, vlngHelpContextId);
+                // HH_HELP_CONTEXT looks up the numeric context id in the file's map.
+                int wndHelp = HTMLHelp(vlngCallerHWND, vstrHelpFileNameOrFullPath, HH_HELP_CONTEXT, vlngHelpContextId);
                 if (wndHelp != 0)
                 {
                     this.AddHWND(vlngCallerHWND, wndHelp);
@@ -212,7 +207,7 @@ namespace Welnorix
             }
             catch (Exception exception)
             {
-                basErrorInfo.SEHErrorHandle(exception, "", "CHtmlHelp", "OpenContext");
+                basErrorInfo.SEHErrorHandle(exception, "", mcstrModuleName, "OpenContext");
             }
         }
 
@@ -227,25 +222,23 @@ namespace Welnorix
 					enumerator.Reset();
 					while (enumerator.MoveNext())
 					{
-						object current = enumerator.Current;
-						string expression = current.ToString();
+						string entry = enumerator.Current.ToString();
 						// Entries are stored as "caller_help" by AddHWND. The part before the
 						// underscore is the caller handle and the part after it is the help window
 						// handle.
-						int num = Convert.ToInt32(Microsoft.VisualBasic.Strings.Left(expression, Microsoft.VisualBasic.Strings.InStr(expression, "_", Microsoft.VisualBasic.CompareMethod.Text) - 1));
-						int hwnd = Convert.ToInt32(Microsoft.VisualBasic.Strings.Mid(expression, Microsoft.VisualBasic.Strings.InStr(expression, "_", Microsoft.VisualBasic.CompareMethod.Text) + 1));
+						int caller = Convert.ToInt32(Microsoft.VisualBasic.Strings.Left(entry, Microsoft.VisualBasic.Strings.InStr(entry, "_", Microsoft.VisualBasic.CompareMethod.Text) - 1));
+						int hwnd = Convert.ToInt32(Microsoft.VisualBasic.Strings.Mid(entry, Microsoft.VisualBasic.Strings.InStr(entry, "_", Microsoft.VisualBasic.CompareMethod.Text) + 1));
 						// A caller of 0 matches every entry. IsWindow skips handles whose windows
 						// were already closed by the user.
-						if (((num == vlngCallerHWND) | (vlngCallerHWND == 0)) && (IsWindow(hwnd) != 0))
+						if (((caller == vlngCallerHWND) | (vlngCallerHWND == 0)) && (IsWindow(hwnd) != 0))
 						{
-							// 16 is WM_CLOSE. DoEvents lets the close message be processed before
-							// the next window.
-							SendMessage(hwnd, 16, 0, 0);
+							// DoEvents lets the close message be processed before the next window.
+							SendMessage(hwnd, WM_CLOSE, 0, 0);
 							Application.DoEvents();
 						}
-						if ((num != vlngCallerHWND) && (vlngCallerHWND != 0))
+						if ((caller != vlngCallerHWND) && (vlngCallerHWND != 0))
 						{
-							rest.Add(expression, expression, null, null);
+							rest.Add(entry, entry, null, null);
 						}
 					}
                     // Only the other callers' entries are kept.
@@ -254,7 +247,7 @@ namespace Welnorix
             }
             catch (Exception exception)
             {
-                basErrorInfo.SEHErrorHandle(exception, "", "CHtmlHelp", "CloseHelpWindows");
+                basErrorInfo.SEHErrorHandle(exception, "", mcstrModuleName, "CloseHelpWindows");
             }
         }
 
@@ -275,29 +268,29 @@ namespace Welnorix
             {
                 // The string is both the value and the key. A pair already stored, as when help
                 // reuses its window, is not added again.
-                string expression = vlngCallerHWND + "_" + vlngHelpHWND;
-                if (!this.mcolHWNDs.Contains(expression))
+                string entry = vlngCallerHWND + "_" + vlngHelpHWND;
+                if (!this.mcolHWNDs.Contains(entry))
                 {
-                    this.mcolHWNDs.Add(expression, expression, null, null);
+                    this.mcolHWNDs.Add(entry, entry, null, null);
                 }
             }
         }
 
-        private void Class_Initialize_Renamed()
+        private void Class_Initialize()
         {
             this.mcolHWNDs = new Microsoft.VisualBasic.Collection();
-            // Command 0x1c is HH_INITIALIZE. It writes the cookie into mlngCookie, which
-            // HH_UNINITIALIZE in Class_Terminate_Renamed hands back.
-            HTMLHelpCookie(0, Convert.ToString(0), 0x1c, ref this.mlngCookie);
+            // HH_INITIALIZE writes the cookie into mlngCookie, which HH_UNINITIALIZE in
+            // Class_Terminate hands back.
+            HTMLHelpCookie(0, "0", HH_INITIALIZE, ref this.mlngCookie);
             this.mcolFormsHelpHandlers = new Microsoft.VisualBasic.Collection();
         }
 
         public CHtmlHelp()
         {
-            this.Class_Initialize_Renamed();
+            this.Class_Initialize();
         }
 
-        private void Class_Terminate_Renamed()
+        private void Class_Terminate()
         {
             // The flag makes termination run only once, even if it is reached more than once.
             if (!this.mfTerminated)
@@ -305,7 +298,7 @@ namespace Welnorix
                 this.CloseAll();
                 if (this.mlngCookie != 0)
                 {
-                    HTMLHelp(0, Convert.ToString(0), 0x1d, this.mlngCookie);
+                    HTMLHelp(0, "0", HH_UNINITIALIZE, this.mlngCookie);
                 }
                 this.mfTerminated = true;
                 this.mcolHWNDs = null;
@@ -317,23 +310,23 @@ namespace Welnorix
         /// </summary>
         ~CHtmlHelp()
         {
-            this.Class_Terminate_Renamed();
+            this.Class_Terminate();
         }
 
         public void InitFormHelpHandler(ref System.Windows.Forms.Form rfrm, ref Button rcmdHelp, bool vfKeyPreview)
         {
             try
             {
-                CFormHtmlHelpHandler expression = new CFormHtmlHelpHandler();
-                expression.Init(ref rfrm, ref rcmdHelp, "", this, vfKeyPreview);
+                CFormHtmlHelpHandler handler = new CFormHtmlHelpHandler();
+                handler.Init(ref rfrm, ref rcmdHelp, "", this, vfKeyPreview);
                 // Keyed by the form handle, so FormClosing can remove the handler with the same
                 // key. A second init for the same form throws on the duplicate key and is
                 // reported.
-                this.mcolFormsHelpHandlers.Add(expression, Convert.ToString(rfrm.Handle.ToInt32()), null, null);
+                this.mcolFormsHelpHandlers.Add(handler, Convert.ToString(rfrm.Handle.ToInt32()), null, null);
             }
             catch (Exception exception)
             {
-                basErrorInfo.SEHErrorHandle(exception, "", "CHtmlHelp", "InitFormHelpHandler");
+                basErrorInfo.SEHErrorHandle(exception, "", mcstrModuleName, "InitFormHelpHandler");
             }
         }
 
