@@ -28,7 +28,7 @@ namespace Welnorix
             cmUzitneZatizeni.Text = skm.sk.UzitneZatizeni.Name;
             cmPricky.Text = skm.sk.Pricky.Name;
             nmNadbetonovani.Value = SKM.d2c(skm.sk.VyskaNadbetonovani);
-            nmPocetNosniku.Value = (decimal)skm.sk.PocetNosniku;
+            nmPocetNosniku.Value = skm.sk.PocetNosniku;
             txtRozpeti.Text = SKM.d2s(skm.sk.SvetleRozpeti);
             txtCelkovaVyskaStropu.Text = SKM.d2s(skm.sk.VyskaStropu);
             txtRoztec.Text = SKM.d2s(skm.sk.RoztecNosniku);

@@ -374,7 +374,7 @@ namespace Welnorix
             r = r.Replace("#qk_lin_celkem#", SKM.d2s(this.qk_lin_celkem));
             r = r.Replace("#qd_lin_celkem#", SKM.d2s(this.qd_lin_celkem));
 
-            r = r.Replace("#version#", Application.ProductVersion.ToString());
+            r = r.Replace("#version#", Application.ProductVersion);
 
             r = r.Replace("#as#", SKM.d2s(this.As));
             r = r.Replace("#z#", SKM.d2s(this.z));
