@@ -229,7 +229,7 @@ namespace Welnorix
             this.Name = "Vysledky";
             this.CNetHelpProvider.SetShowHelp(this, true);
             this.Text = "Výsledky";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Vysledky_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -237,7 +237,7 @@ namespace Welnorix
 		#endregion
 
 
-        private void Form1_Load(object sender, System.EventArgs e)
+        private void Vysledky_Load(object sender, System.EventArgs e)
 		{
             if (this.cbTemplate.SelectedText != "")
             {
