@@ -34,9 +34,9 @@ namespace Welnorix
                     throw new Exception("Chybi nakres images/" + fn + "");
                 }
                 XmlNodeList list = node.SelectNodes("koty", nsmgr);
-                foreach (XmlNode node2 in list)
+                foreach (XmlNode kotyNode in list)
                 {
-                    attributes = node2.Attributes;
+                    attributes = kotyNode.Attributes;
                     string id = attributes.GetNamedItem("id").Value;
                     // Coordinates go through the tolerant s2d and are truncated toward zero, so
                     // "12.7" gives 12. An unparsable value gives 0 instead of failing.
